@@ -1,0 +1,886 @@
+using UnityEngine;
+
+[System.Serializable]
+public class CarManager : MonoBehaviour {
+
+    protected CarControl m_CarControl;
+    public GUIStyle kutu;
+    public GUIStyle pausestil;
+    public bool Arkalar;
+    public bool showControls = false;//Variables
+    public bool showYay = false;//Variables
+    public bool showKamber;//Variables
+    public bool sinyal;
+    public bool far;
+    public bool kaput; 
+    public bool bagaj; 
+    public bool sagon;
+    public bool solon;
+    public bool sagarka;
+    public bool solarka;
+    public bool direka;
+    public bool pause;
+    /// <summary>
+    /// click, kapiac and air are played by the panel buttons, so all three must be assigned before
+    /// any button is pressed.
+    /// </summary>
+    public AudioSource kapiac;
+	public AudioSource click;
+    public AudioSource air;
+    public Texture2D PauseTexture;
+    public Texture2D sinyalt;
+    public Texture2D fart;
+    public Texture2D kaputt;
+    public Texture2D bagajt;
+    public Texture2D sagont;
+    public Texture2D sagarkat;
+    public Texture2D solont;
+    public Texture2D solarkat;
+    public Texture2D direk;
+    public Texture2D yayt;
+    public Texture2D onbas;
+    public Texture2D onkalk;
+    public Texture2D arkabas;
+    public Texture2D arkakalk;
+    public Texture2D fulbas;
+    public Texture2D fulkalk;
+    public Texture2D normal;
+    public Texture2D kambert;
+    public Texture2D konler;
+    public Texture2D karkalar;
+    public Texture2D knormal;
+    public Texture2D kfull;
+
+    public GameObject sinyalg;
+    public GameObject farg;
+    public GameObject kaputg;
+    public GameObject kaputg2;
+    public GameObject bagajg;
+    public GameObject sagong;
+    public GameObject sagong2;
+    public GameObject solong;
+    public GameObject solong2;
+    public GameObject sagarkag;
+    public GameObject sagarkag2;
+    public GameObject solarkag;
+    public GameObject solarkag2;
+    public GameObject sagb;
+    public GameObject solb;
+    public GameObject solonair;
+    public GameObject sagonair;
+    public GameObject solarkaair;
+    public GameObject sagarkaair;
+    public GameObject direkss;
+    
+    public GameObject spoiler1t;
+    public GameObject spoiler2t;
+    public GameObject spoiler3t;
+    public GameObject spoiler4t;
+    public GameObject spoiler5t;
+    public GameObject spoiler6t;
+    public GameObject spoiler7t;
+    public GameObject spoiler8t;
+    public GameObject spoiler9t;
+    public GameObject[] wheel0;
+    public GameObject[] wheel1;
+    public GameObject[] wheel2;
+    public GameObject[] wheel3;
+    public GameObject[] wheel4;
+    public GameObject[] wheel5;
+    public GameObject[] wheel6;
+    public GameObject[] wheel7;
+    public GameObject[] wheel8;
+ 
+
+    public virtual void Awake() {
+        // OnGUI writes m_CarControl.direksiyons on every call, so a CarControl must sit on this
+        // same GameObject; without one, that write throws.
+        m_CarControl = GetComponent(typeof(CarControl)) as CarControl;
+    }
+
+    public virtual void Start() {
+        // This class never clears pause, so the pause button is drawn from the first frame.
+        // Direksiyon starts enabled to match direka being false, and OnGUI keeps the two in step
+        // after that.
+        pause = true;
+        
+        (direkss.GetComponent(typeof(Direksiyon)) as Direksiyon).enabled = true;
+    }
+    public virtual void Update() {
+           // Each spoiler check below overrides the ones before it, so if several keys hold 1, the
+           // highest-numbered spoiler stays active. PlayerPrefs.GetInt returns 0 for a missing
+           // key. If no key holds 1, the spoilers keep their scene state. This runs every frame,
+           // so a newly saved choice appears without a reload.
+           if (PlayerPrefs.GetInt("spoiler1") == 1)
+    {
+        spoiler1t.SetActive(true);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler2") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(true);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler3") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(true);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler4") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(true);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+       if (PlayerPrefs.GetInt("spoiler5") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(true);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+       if (PlayerPrefs.GetInt("spoiler6") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(true);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler7") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(true);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler8") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(true);
+        spoiler9t.SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("spoiler9") == 1)
+    {
+        spoiler1t.SetActive(false);
+        spoiler2t.SetActive(false);
+        spoiler3t.SetActive(false);
+        spoiler4t.SetActive(false);
+        spoiler5t.SetActive(false);
+        spoiler6t.SetActive(false);
+        spoiler7t.SetActive(false);
+        spoiler8t.SetActive(false);
+        spoiler9t.SetActive(true);
+    }
+      // The wheels follow the same scheme: the last key holding 1 wins, and if no key holds 1, the
+      // wheels stay as they are. Every wheel array needs at least four elements (index 0 to 3), or
+      // this throws IndexOutOfRangeException. Elements past index 3 are never touched.
+      if (PlayerPrefs.GetInt("wheel0") == 1)
+    {
+      wheel0[0].SetActive(true);
+      wheel0[1].SetActive(true);
+      wheel0[2].SetActive(true);
+      wheel0[3].SetActive(true);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+      wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+       if (PlayerPrefs.GetInt("wheel1") == 1) {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(true);
+      wheel1[1].SetActive(true);
+      wheel1[2].SetActive(true);
+      wheel1[3].SetActive(true);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+      wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+      if (PlayerPrefs.GetInt("wheel2") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(true);
+      wheel2[1].SetActive(true);
+      wheel2[2].SetActive(true);
+      wheel2[3].SetActive(true);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+      wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+          if (PlayerPrefs.GetInt("wheel3") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(true);
+      wheel3[1].SetActive(true);
+      wheel3[2].SetActive(true);
+      wheel3[3].SetActive(true);
+      wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("wheel4") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+        wheel4[0].SetActive(true);
+      wheel4[1].SetActive(true);
+      wheel4[2].SetActive(true);
+      wheel4[3].SetActive(true);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("wheel5") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+        wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(true);
+      wheel5[1].SetActive(true);
+      wheel5[2].SetActive(true);
+      wheel5[3].SetActive(true);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+          if (PlayerPrefs.GetInt("wheel6") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+        wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(true);
+      wheel6[1].SetActive(true);
+      wheel6[2].SetActive(true);
+      wheel6[3].SetActive(true);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+          if (PlayerPrefs.GetInt("wheel7") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+        wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(true);
+      wheel7[1].SetActive(true);
+      wheel7[2].SetActive(true);
+      wheel7[3].SetActive(true);
+       wheel8[0].SetActive(false);
+      wheel8[1].SetActive(false);
+      wheel8[2].SetActive(false);
+      wheel8[3].SetActive(false);
+    }
+           if (PlayerPrefs.GetInt("wheel8") == 1)
+    {
+      wheel0[0].SetActive(false);
+      wheel0[1].SetActive(false);
+      wheel0[2].SetActive(false);
+      wheel0[3].SetActive(false);
+      wheel1[0].SetActive(false);
+      wheel1[1].SetActive(false);
+      wheel1[2].SetActive(false);
+      wheel1[3].SetActive(false);
+      wheel2[0].SetActive(false);
+      wheel2[1].SetActive(false);
+      wheel2[2].SetActive(false);
+      wheel2[3].SetActive(false);
+      wheel3[0].SetActive(false);
+      wheel3[1].SetActive(false);
+      wheel3[2].SetActive(false);
+      wheel3[3].SetActive(false);
+        wheel4[0].SetActive(false);
+      wheel4[1].SetActive(false);
+      wheel4[2].SetActive(false);
+      wheel4[3].SetActive(false);
+       wheel5[0].SetActive(false);
+      wheel5[1].SetActive(false);
+      wheel5[2].SetActive(false);
+      wheel5[3].SetActive(false);
+       wheel6[0].SetActive(false);
+      wheel6[1].SetActive(false);
+      wheel6[2].SetActive(false);
+      wheel6[3].SetActive(false);
+       wheel7[0].SetActive(false);
+      wheel7[1].SetActive(false);
+      wheel7[2].SetActive(false);
+      wheel7[3].SetActive(false);
+       wheel8[0].SetActive(true);
+      wheel8[1].SetActive(true);
+      wheel8[2].SetActive(true);
+      wheel8[3].SetActive(true);
+    }
+    }
+    /// <summary>
+    /// OnGUI runs several times per frame, once for layout, once for repaint and once for each
+    /// input event. GUI.Button returns true only on the event where it is clicked, so each toggle
+    /// flips once per click.
+    /// </summary>
+    public virtual void OnGUI() {
+    // se is always true, so "x == se" is the same test as "x".
+    bool se = true;
+    // A lower GUI.depth draws on top, so this panel is drawn under GUI from scripts at depth 0.
+    GUI.depth = 1;
+    if (pause){
+    // Rects are fractions of half the screen size. At 1920×1080, this button sits at x 1296, y 918
+    // and measures 240 by 135 pixels. Clicking it flips the main panel and closes both sub panels,
+    // so at most one panel is open afterwards.
+    if (GUI.Button(new Rect(Screen.width/2*1.35f,Screen.height/2*1.7f,Screen.width/2*(0.25f),Screen.height/2*(0.25f)),PauseTexture,pausestil))
+     {showControls =! showControls;showYay =false;showKamber =false;click.Play();}
+    }
+    // Block order matters here. A camber or suspension button sets showControls to true, and the
+    // showControls block further down then draws the main panel within the same OnGUI call.
+    if (showKamber )
+    {
+           // This changes the box style of the shared GUI.skin. The size and bold style stay in
+           // effect for any later GUI.Box call that uses the skin's box style.
+           GUI.skin.box.fontSize = 15;
+        GUI.skin.box.fontStyle = FontStyle.Bold; 
+         GUI.Box(new Rect (Screen.width/2*0.6f,Screen.height/2*0.2f,Screen.width/2*1f,Screen.height/2*1.5f), "Car Camber",kutu);
+         // Camber buttons use Screen.height for both width and height, so they stay square at any
+         // aspect ratio. At 1080 pixels high, each button is 270 by 270.
+         if(GUI.Button(new Rect(Screen.width/2*1.1f,Screen.height/2*0.45f,Screen.height/2*0.5f,Screen.height/2*0.5f),kfull,pausestil))
+         {
+             // transform.eulerAngles returns a world-space copy, so it is read, changed and
+             // written back: x and y are kept and only z moves. The right side gets +15 and the
+             // left side -15, mirroring the tilt across the car.
+             int angleh = 15;
+                 Vector3 vect20 = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = vect20 = new Vector3(vect20.x, vect20.y, angleh);  
+            int angleh2 = 15;
+                 Vector3 vect21 = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = vect21 = new Vector3(vect21.x, vect21.y, angleh2);  
+            int angleh3 = -15;
+                 Vector3 vect22 = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = vect22 = new Vector3(vect22.x, vect22.y, angleh3);  
+              int angleh4 = -15;
+                 Vector3 vect24 = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = vect24 = new Vector3(vect24.x, vect24.y, angleh4);
+              air.Play(); 
+              showControls = true;showKamber = false;
+         }
+         if(GUI.Button(new Rect(Screen.width/2*1.1f,Screen.height/2*1.05f,Screen.height/2*0.5f,Screen.height/2*0.5f),knormal,pausestil))
+         {
+            // Setting z to 0 on all four objects resets camber, whichever of the other camber
+            // buttons was used last.
+            int angle = 0;
+                 Vector3 vect3 = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = vect3 = new Vector3(vect3.x, vect3.y, angle);  
+            int angle2 = 0;
+                 Vector3 vect4 = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = vect4 = new Vector3(vect4.x, vect4.y, angle2);  
+            int angle3 = 0;
+                 Vector3 vect5 = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = vect5 = new Vector3(vect5.x, vect5.y, angle3);  
+              int angle4 = 0;
+                 Vector3 vect6 = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = vect6 = new Vector3(vect6.x, vect6.y, angle4);
+              air.Play(); 
+              showControls = true;showKamber = false;
+         }
+         // Only the front pair changes here; the rear keeps whatever camber it had.
+         if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*0.45f,Screen.height/2*0.5f,Screen.height/2*0.5f),konler,pausestil))
+         {
+              int angleh = 15;
+                 Vector3 vect2 = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = vect2 = new Vector3(vect2.x, vect2.y, angleh);  
+             int angleh3 = -15;
+                 Vector3 vect4 = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = vect4 = new Vector3(vect4.x, vect4.y, angleh3);  
+              air.Play(); 
+              showControls = true;showKamber = false;
+         }
+         // Only the rear pair changes here; the front keeps its camber.
+         if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*1.05f,Screen.height/2*0.5f,Screen.height/2*0.5f),karkalar,pausestil))
+         {
+               int angleh2 = 15;
+                 Vector3 vect3 = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = vect3 = new Vector3(vect3.x, vect3.y, angleh2);  
+               int angleh4 = -15;
+                 Vector3 vect5 = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = vect5 = new Vector3(vect5.x, vect5.y, angleh4);
+               air.Play();
+               showControls = true;showKamber = false;
+         }
+    }
+    if (showYay)
+    {
+         GUI.skin.box.fontSize = 15;
+        GUI.skin.box.fontStyle = FontStyle.Bold; 
+         GUI.Box(new Rect (Screen.width/2*0.6f,Screen.height/2*0.2f,Screen.width/2*1f,Screen.height/2*1.5f), "Air Suspension",kutu);
+         // The suspension buttons set only localPosition.y, on the same four objects the camber
+         // buttons rotate. Height and camber therefore combine freely. The heights used are 0.35,
+         // 0.55 (set by the normal button) and 0.75, in the parent's local units.
+         if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulkalk,pausestil))
+        {
+              float value5 = 0.35f ;
+             Vector3 tmp3 = sagonair.transform.localPosition;
+            tmp3.y = value5;
+            sagonair.transform.localPosition = tmp3;
+             float value6 = 0.35f ;
+             Vector3 tmp4 = sagarkaair.transform.localPosition;
+            tmp4.y = value6;
+            sagarkaair.transform.localPosition = tmp4;
+            float value7 = 0.35f ;
+             Vector3 tmp5 = solonair.transform.localPosition;
+            tmp5.y = value7;
+            solonair.transform.localPosition = tmp5;
+             float value8 = 0.35f ;
+             Vector3 tmp6 = solarkaair.transform.localPosition;
+            tmp6.y = value8;
+            solarkaair.transform.localPosition = tmp6;
+          air.Play();  showControls = true;showYay = false;
+        }
+          if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulbas,pausestil))
+        {
+              float value9 = 0.75f ;
+             Vector3 tmp7 = sagonair.transform.localPosition;
+            tmp7.y = value9;
+            sagonair.transform.localPosition = tmp7;
+             float value10 = 0.75f ;
+             Vector3 tmp8 = sagarkaair.transform.localPosition;
+            tmp8.y = value10;
+            sagarkaair.transform.localPosition = tmp8;
+            float value11 = 0.75f ;
+             Vector3 tmp9 = solonair.transform.localPosition;
+            tmp9.y = value11;
+            solonair.transform.localPosition = tmp9;
+             float value12 = 0.75f ;
+             Vector3 tmp10 = solarkaair.transform.localPosition;
+            tmp10.y = value12;
+            solarkaair.transform.localPosition = tmp10;
+          air.Play();  showControls = true;showYay = false;
+        }
+        if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1.4f,Screen.height/2*0.5f,Screen.height/2*0.5f),normal,pausestil))
+        {
+              float value13 = 0.55f ;
+             Vector3 tmp11 = sagonair.transform.localPosition;
+            tmp11.y = value13;
+            sagonair.transform.localPosition = tmp11;
+             float value14 = 0.55f ;
+             Vector3 tmp12 = sagarkaair.transform.localPosition;
+            tmp12.y = value14;
+            sagarkaair.transform.localPosition = tmp12;
+            float value15 = 0.55f ;
+             Vector3 tmp13 = solonair.transform.localPosition;
+            tmp13.y = value15;
+            solonair.transform.localPosition = tmp13;
+             float value16 = 0.55f ;
+             Vector3 tmp14 = solarkaair.transform.localPosition;
+            tmp14.y = value16;
+            solarkaair.transform.localPosition = tmp14;
+          air.Play();  showControls = true;showYay = false;
+        }
+         // Front-only buttons move sagonair and solonair, and the rear pair keeps its height. The
+         // car can therefore sit unevenly, for example 0.35 at the front and 0.75 at the rear.
+         if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onkalk,pausestil))
+        {
+           float value17 = 0.35f ;
+             Vector3 tmp15 = sagonair.transform.localPosition;
+            tmp15.y = value17;
+            sagonair.transform.localPosition = tmp15;
+            float value19 = 0.35f ;
+             Vector3 tmp19 = solonair.transform.localPosition;
+            tmp19.y = value19;
+            solonair.transform.localPosition = tmp19;
+          air.Play();  showControls = true;showYay = false; 
+        }
+         if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkakalk,pausestil))
+        {
+             float value18 = 0.35f ;
+             Vector3 tmp16 = sagarkaair.transform.localPosition;
+            tmp16.y = value18;
+            sagarkaair.transform.localPosition = tmp16;
+            float value20 = 0.35f ;
+             Vector3 tmp20 = solarkaair.transform.localPosition;
+            tmp20.y = value20;
+            solarkaair.transform.localPosition = tmp20;
+          air.Play();  showControls = true;showYay = false;
+        }
+          if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onbas,pausestil))
+        {
+              float value21 = 0.75f ;
+             Vector3 tmp21 = sagonair.transform.localPosition;
+            tmp21.y = value21;
+            sagonair.transform.localPosition = tmp21;
+            float value23 = 0.75f ;
+             Vector3 tmp23 = solonair.transform.localPosition;
+            tmp23.y = value23;
+            solonair.transform.localPosition = tmp23;
+          air.Play();  showControls = true;showYay = false;
+        }
+        if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkabas,pausestil))
+        {
+             float value22 = 0.75f ;
+             Vector3 tmp22 = sagarkaair.transform.localPosition;
+            tmp22.y = value22;
+            sagarkaair.transform.localPosition = tmp22;
+            float value24 = 0.75f ;
+             Vector3 tmp24 = solarkaair.transform.localPosition;
+            tmp24.y = value24;
+            solarkaair.transform.localPosition = tmp24;
+          air.Play();  showControls = true;showYay =false;
+        }
+        
+    }
+    if(showControls ) { 
+     GUI.skin.box.fontSize = 15;
+     GUI.skin.box.fontStyle = FontStyle.Bold; 
+     GUI.Box(new Rect (Screen.width/2*0.6f,Screen.height/2*0.2f,Screen.width/2*1f,Screen.height/2*1.5f), "Car Manager",kutu);
+     // showControls is true inside this block, so "showControls =! showControls" always closes the
+     // main panel after an action. The player reopens it with the pause button.
+     if(GUI.Button(new Rect(Screen.width/2*1.2f,Screen.height/2*0.4f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),sinyalt,pausestil))
+        {sinyal =!sinyal;click.Play();showControls =! showControls; 
+       }
+        if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*0.5f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),fart,pausestil))
+        {far =!far;click.Play();showControls =! showControls; 
+       }
+        if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*0.9f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),kaputt,pausestil))
+       {kaput = !kaput;this.kapiac.Play();showControls =! showControls; 
+       }
+        if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1.3f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),bagajt,pausestil))
+       {bagaj = !bagaj;this.kapiac.Play();showControls =! showControls; 
+       }
+        if(GUI.Button(new Rect(Screen.width/2*1.2f,Screen.height/2*0.8f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),sagont,pausestil))
+       {sagon = !sagon;this.kapiac.Play();showControls =! showControls; 
+       }
+       if(GUI.Button(new Rect(Screen.width/2*0.8f,Screen.height/2*0.8f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),solont,pausestil))
+       {solon = !solon;this.kapiac.Play();showControls =! showControls;
+       }
+       if(GUI.Button(new Rect(Screen.width/2*0.8f,Screen.height/2*0.4f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),direk,pausestil))
+       {direka =!direka;click.Play();showControls =! showControls;
+      }
+       // The suspension and camber buttons swap the main panel for their own panel. Each button in
+       // those panels reopens the main panel after it acts.
+       if(GUI.Button(new Rect(Screen.width/2*1.4f,Screen.height/2*1.2f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),yayt,pausestil))
+       {click.Play();showYay =!showYay;showControls =false;
+      }
+       if(GUI.Button(new Rect(Screen.width/2*0.58f,Screen.height/2*1.2f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),kambert,pausestil))
+       {click.Play();showKamber =!showKamber;showControls =false;
+      }
+       // The rear door buttons appear only when Arkalar is true. sagarka and solarka are still
+       // applied further down, so the rear doors follow those bools either way.
+       if(Arkalar == se){
+        if(GUI.Button(new Rect(Screen.width/2*1.2f,Screen.height/2*1.2f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),sagarkat,pausestil)){
+        sagarka =!sagarka;this.kapiac.Play();showControls =! showControls;
+       }
+       if(GUI.Button(new Rect(Screen.width/2*0.8f,Screen.height/2*1.2f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),solarkat,pausestil))
+       {
+           solarka =!solarka;this.kapiac.Play();showControls =! showControls;
+       }
+       }
+   
+   
+    }
+    // These lines run on every OnGUI call, whether or not a panel is open, so the scene objects
+    // always follow the bools. A bool changed from the Inspector or from other code shows up the
+    // same way. Each pair of ifs covers both true and false, so exactly one branch runs.
+    if(this.sinyal == se ){sinyalg.SetActive(true);}
+        if(!this.sinyal  ){sinyalg.SetActive(false);}
+        if(far == se){farg.SetActive(true);}
+        if(!far){farg.SetActive(false);}
+        if(kaput == se){kaputg.SetActive(false);kaputg2.SetActive(true);}
+        if(!kaput){kaputg.SetActive(true);kaputg2.SetActive(false);}
+        if(bagaj == se){
+        float angle = 0.35f;
+        Quaternion q20 = bagajg.transform.localRotation;
+        // This writes the raw x component of the local rotation quaternion, not an angle in
+        // degrees, and keeps y, z and w. Starting from an identity rotation (0, 0, 0, 1), it gives
+        // (0.35, 0, 0, 1).
+        bagajg.transform.localRotation = q20 = new Quaternion(angle, q20.y, q20.z, q20.w);
+          }
+        if(!bagaj){
+        int angle = 0;
+        Quaternion q21 = bagajg.transform.localRotation;
+        // Putting x back to 0 restores the closed rotation only when y, z and w still hold the
+        // values they had before opening.
+        bagajg.transform.localRotation = q21 = new Quaternion(angle, q21.y, q21.z, q21.w);
+        }
+        if(sagon == se){sagong.SetActive(false);sagong2.SetActive(true);}
+        if(!sagon){sagong.SetActive(true);sagong2.SetActive(false);}
+        if(sagarka == se){sagarkag.SetActive(false);sagarkag2.SetActive(true);}
+        if(!sagarka){sagarkag.SetActive(true);sagarkag2.SetActive(false);}
+        if(solon == se){solong.SetActive(false);solong2.SetActive(true);}
+        if(!solon){solong.SetActive(true);solong2.SetActive(false);}
+        if(solarka == se){solarkag.SetActive(false);solarkag2.SetActive(true);}
+        if(!solarka){solarkag.SetActive(true);solarkag2.SetActive(false);}
+        // Both steering states write sagb, solb, the buton and Direksiyon components on direkss,
+        // and m_CarControl.direksiyons, so the two input modes are never enabled together. direkss
+        // must carry both components, or GetComponent returns null and setting .enabled throws.
+        if(direka == se){sagb.SetActive(true);
+                         solb.SetActive(true);
+                         (direkss.GetComponent(typeof(buton)) as buton).enabled = true;
+                        m_CarControl.direksiyons = false;
+                        (direkss.GetComponent(typeof(Direksiyon)) as Direksiyon).enabled = false;
+                        
+                       }
+        if (!direka){sagb.SetActive(false);
+                     solb.SetActive(false);
+                     (direkss.GetComponent(typeof(buton)) as buton).enabled = false;
+                     m_CarControl.direksiyons = true;
+                     (direkss.GetComponent(typeof(Direksiyon)) as Direksiyon).enabled = true;
+                    }
+    }
+}
