@@ -24,5 +24,8 @@ static class Play
 
     public static bool Active(this Game game, string name) => game.Find(name).activeSelf;
 
+    /// <summary>Of the given PlayerPrefs keys, those that hold 1.</summary>
+    public static IEnumerable<string> Holding(params string[] keys) => keys.Where(k => PlayerPrefs.GetInt(k) == 1);
+
     public static float Overlay() => Engine.drawn.Single(d => d.kind == "texture").alpha;
 }
