@@ -128,7 +128,6 @@ public class Game
             else if (type == typeof(AudioSource)) field.SetValue(script, new AudioSource { name = field.Name });
             else if (type == typeof(Material)) field.SetValue(script, materials.TryGetValue(field.Name, out Material m) ? m : materials[field.Name] = new Material { name = field.Name });
             else if (type == typeof(GUIStyle)) field.SetValue(script, new GUIStyle());
-            else if (type == typeof(GUISkin)) field.SetValue(script, new GUISkin());
         }
         return script;
     }

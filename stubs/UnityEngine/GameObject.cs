@@ -42,7 +42,10 @@ namespace UnityEngine
         public void StartCoroutine(IEnumerator routine) => Engine.Resume(routine);
     }
 
-    /// <summary>Position and rotation as stored values; with no parent, world and local are the same.</summary>
+    /// <summary>
+    /// Position and rotation as stored values, with no parent, so world and local are the same.
+    /// eulerAngles and localRotation are kept apart, with no conversion: no script reads one after writing the other.
+    /// </summary>
     public class Transform
     {
         public Vector3 localPosition;
