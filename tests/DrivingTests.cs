@@ -165,8 +165,8 @@ public class DrivingTests
             "click Modified", "click Wheels", "wait 1", "click sayi6", "click Back",
             "click Free Driver", "wait 1.3", "click policetx", "wait 1.5");
         Assert.Equal("free1", game.level);
-        Assert.Equal(new[] { "spoiler4t" }, Enumerable.Range(1, 9).Select(i => $"spoiler{i}t").Where(game.Active));
-        Assert.Equal(new[] { "wheel6[0]" }, Enumerable.Range(0, 9).Select(i => $"wheel{i}[0]").Where(game.Active));
+        Assert.Equal(new[] { "spoiler4t" }, Play.Keys("spoiler", 1, 9).Select(k => k + "t").Where(game.Active));
+        Assert.Equal(new[] { "wheel6[0]" }, Play.Keys("wheel", 0, 8).Select(k => k + "[0]").Where(game.Active));
     }
 
     [Fact]
@@ -183,7 +183,7 @@ public class DrivingTests
         PlayerPrefs.SetInt("wheel2", 1);
         PlayerPrefs.SetInt("wheel7", 1);
         game.Command("wait 0.02");
-        Assert.Equal(new[] { "spoiler8t" }, Enumerable.Range(1, 9).Select(i => $"spoiler{i}t").Where(game.Active));
-        Assert.Equal(new[] { "wheel7[0]" }, Enumerable.Range(0, 9).Select(i => $"wheel{i}[0]").Where(game.Active));
+        Assert.Equal(new[] { "spoiler8t" }, Play.Keys("spoiler", 1, 9).Select(k => k + "t").Where(game.Active));
+        Assert.Equal(new[] { "wheel7[0]" }, Play.Keys("wheel", 0, 8).Select(k => k + "[0]").Where(game.Active));
     }
 }

@@ -7,9 +7,6 @@ public class MenuTests
     static readonly string[] colours = { "beyaz", "siyah", "mavi", "yesil", "kirmizi", "sari" };
     static readonly string[] menu = { "diger", "Parking", "Free Driver", "Racing", "Modified", "Drift", "Exit" };
 
-    static string[] Keys(string prefix, int first, int last) =>
-        Enumerable.Range(first, last - first + 1).Select(i => prefix + i).ToArray();
-
     /// <summary>Back has brought the menu camera and the menu back, and switched the view's camera off.</summary>
     static void AtMenu(Game game, string viewCamera)
     {
@@ -144,13 +141,13 @@ public class MenuTests
         Game game = Play.Start("wait 8", "click Modified", "click Wheels");
         Assert.True(game.Active("cam5"));
         game.Command("wait 1");
-        Assert.Equal(Keys("sayi", 1, 8).Append("Reset").Append("Back"), Play.Buttons());
+        Assert.Equal(Play.Keys("sayi", 1, 8).Append("Reset").Append("Back"), Play.Buttons());
 
         game.Command("click sayi3");
         for (int w = 0; w <= 8; w++)
             for (int i = 0; i < 4; i++)
                 Assert.Equal(w == 3, game.Active($"wheel{w}[{i}]"));
-        Assert.Equal(new[] { "wheel3" }, Play.Holding(Keys("wheel", 0, 8)));
+        Assert.Equal(new[] { "wheel3" }, Play.Holding(Play.Keys("wheel", 0, 8)));
 
         game.Command("click Back");
         AtMenu(game, "cam5");
@@ -163,11 +160,11 @@ public class MenuTests
         Assert.True(game.Active("cam4"));
         game.Command("wait 1.3");
         Assert.True(game.Active("spoilerspot"));
-        Assert.Equal(Keys("sayi", 1, 9).Append("Reset").Append("Back"), Play.Buttons());
+        Assert.Equal(Play.Keys("sayi", 1, 9).Append("Reset").Append("Back"), Play.Buttons());
 
         game.Command("click sayi5");
-        Assert.Equal(new[] { "spoiler5" }, Keys("spoiler", 1, 9).Where(game.Active));
-        Assert.Equal(new[] { "spoiler5" }, Play.Holding(Keys("spoiler", 1, 9)));
+        Assert.Equal(new[] { "spoiler5" }, Play.Keys("spoiler", 1, 9).Where(game.Active));
+        Assert.Equal(new[] { "spoiler5" }, Play.Holding(Play.Keys("spoiler", 1, 9)));
 
         game.Command("click Back");
         Assert.False(game.Active("spoilerspot"));
@@ -178,7 +175,7 @@ public class MenuTests
     public void WheelResetStoresWheel0WhileSpoilerResetClearsAll()
     {
         Game game = Play.Start("wait 8", "click Modified", "click Wheels", "wait 1", "click sayi2", "click Reset");
-        Assert.Equal(new[] { "wheel0" }, Play.Holding(Keys("wheel", 0, 8)));
+        Assert.Equal(new[] { "wheel0" }, Play.Holding(Play.Keys("wheel", 0, 8)));
         Assert.True(game.Active("wheel0[0]"));
         Assert.False(game.Active("wheel2[0]"));
 
@@ -189,8 +186,8 @@ public class MenuTests
         game.Command("click sayi2");
         game.Command("click Reset");
         game.Command("wait 0.1");
-        Assert.Empty(Play.Holding(Keys("spoiler", 1, 9)));
-        Assert.DoesNotContain(Keys("spoiler", 1, 9), game.Active);
+        Assert.Empty(Play.Holding(Play.Keys("spoiler", 1, 9)));
+        Assert.DoesNotContain(Play.Keys("spoiler", 1, 9), game.Active);
     }
 
     [Fact]
@@ -203,8 +200,8 @@ public class MenuTests
         PlayerPrefs.SetInt("wheel5", 1);
         game.Find("spoiler2").SetActive(true);
         game.Command("wait 0.02");
-        Assert.Equal(new[] { "spoiler7" }, Keys("spoiler", 1, 9).Where(game.Active));
-        Assert.Equal(new[] { "wheel5[0]" }, Keys("wheel", 0, 8).Select(w => w + "[0]").Where(game.Active));
+        Assert.Equal(new[] { "spoiler7" }, Play.Keys("spoiler", 1, 9).Where(game.Active));
+        Assert.Equal(new[] { "wheel5[0]" }, Play.Keys("wheel", 0, 8).Select(w => w + "[0]").Where(game.Active));
     }
 
     [Fact]
@@ -213,7 +210,7 @@ public class MenuTests
         Game game = Play.Start();
         game.Find("spoiler3").SetActive(true);
         game.Command("wait 0.1");
-        Assert.Equal(new[] { "spoiler3" }, Keys("spoiler", 1, 9).Where(game.Active));
+        Assert.Equal(new[] { "spoiler3" }, Play.Keys("spoiler", 1, 9).Where(game.Active));
         Assert.True(game.Active("wheel0[0]"));
     }
 

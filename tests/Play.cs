@@ -20,6 +20,10 @@ static class Play
     public static Game Drive(params string[] commands) =>
         Start(new[] { "wait 8", "click Free Driver", "wait 1.3", "click policetx", "wait 1.5" }.Concat(commands).ToArray());
 
+    /// <summary>prefix + first … prefix + last: the numbered keys, buttons or objects of one kind.</summary>
+    public static string[] Keys(string prefix, int first, int last) =>
+        Enumerable.Range(first, last - first + 1).Select(i => prefix + i).ToArray();
+
     public static List<string> Buttons() => Engine.drawn.Where(d => d.kind == "button").Select(d => d.name).ToList();
 
     public static bool Active(this Game game, string name) => game.Find(name).activeSelf;
