@@ -28,6 +28,7 @@ public class Game
     public Game()
     {
         PlayerPrefs.DeleteAll();
+        Engine.frame = 0;
         Engine.effects.Clear();
         Application.levelToLoad = Application.urlOpened = null;
         Application.quitting = false;

@@ -1796,7 +1796,7 @@ if (GUI.Button (new Rect(Screen.width/2 *0.22f,Screen.height/2 *0.2f,Screen.widt
 			if (GUI.Button (new Rect(Screen.width/2 *0.9f, Screen.height/2 *1.35f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
 				click.Play();
 	mainmenu=true;
-	jobmenu=false;
+	car2=false;
 	texturemen.SetActive(true);
 	cam3.SetActive(false);
 	cam2.SetActive(true);

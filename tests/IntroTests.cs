@@ -19,5 +19,6 @@ public class IntroTests
         Assert.False(game.Active("cam1"));
         Assert.True(game.Active("cam2") && game.Active("scrtx") && game.Active("texturemen"));
         Assert.False(game.Active("spoilerspot"));
+        Assert.StartsWith("--- Menu, 0.02 s", Play.Start().Show());
     }
 }
