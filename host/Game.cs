@@ -30,7 +30,7 @@ public class Game
         PlayerPrefs.DeleteAll();
         Engine.frame = 0;
         Engine.effects.Clear();
-        Application.levelToLoad = Application.urlOpened = null;
+        Application.levelToLoad = null;
         Application.quitting = false;
         UnityEngine.Screen.SetResolution(1280, 720, false);
         Load("Menu");

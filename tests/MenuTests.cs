@@ -87,8 +87,8 @@ public class MenuTests
     [Fact]
     public void MoreGamesAsksForTheStorePageAndKeepsTheMenu()
     {
-        Game game = Play.Start("wait 8", "click diger");
-        Assert.StartsWith("https://", Application.urlOpened);
+        Game game = Play.Start("wait 8");
+        Assert.Contains("URL asked for: https://", game.Command("click diger"));
         Assert.Equal(menu, Play.Buttons());
         Assert.True(game.Active("cam2"));
         Assert.Equal("Menu", game.level);

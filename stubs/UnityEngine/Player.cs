@@ -67,7 +67,6 @@ namespace UnityEngine
     {
         /// <summary>The level asked for and not yet loaded by the host.</summary>
         public static string levelToLoad;
-        public static string urlOpened;
         public static bool quitting;
 
         public static void LoadLevel(string name)
@@ -76,11 +75,7 @@ namespace UnityEngine
             Engine.effects.Add("level loaded: " + name);
         }
 
-        public static void OpenURL(string url)
-        {
-            urlOpened = url;
-            Engine.effects.Add("URL asked for: " + url);
-        }
+        public static void OpenURL(string url) => Engine.effects.Add("URL asked for: " + url);
 
         public static void Quit()
         {
