@@ -16,7 +16,8 @@ public class Game
     static readonly Regex hiddenAtStart = new Regex(@"^(cam[345]|scrtx|parklevel|spoiler\dt?|wheel[1-8]\[\d\])$");
 
     public string level;
-    public bool quit;
+    /// <summary>Set once a script has asked the application to quit.</summary>
+    public bool quit => Application.quitting;
     /// <summary>The menu scene's script, or null while the driving scene is loaded.</summary>
     public MainMenu menu;
     /// <summary>The driving scene's script, or null while the menu scene is loaded.</summary>
@@ -88,7 +89,6 @@ public class Game
         Engine.Frame(click);
         foreach (string effect in Engine.effects) output.AppendLine(effect);
         Engine.effects.Clear();
-        quit = Application.quitting;
         if (Application.levelToLoad is string next)
         {
             Application.levelToLoad = null;
