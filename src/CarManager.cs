@@ -579,8 +579,6 @@ public class CarManager : MonoBehaviour {
     /// flips once per click.
     /// </summary>
     public virtual void OnGUI() {
-    // se is always true, so "x == se" is the same test as "x".
-    bool se = true;
     // A lower GUI.depth draws on top, so this panel is drawn under GUI from scripts at depth 0.
     GUI.depth = 1;
     if (pause){
@@ -822,7 +820,7 @@ public class CarManager : MonoBehaviour {
       }
        // The rear door buttons appear only when Arkalar is true. sagarka and solarka are still
        // applied further down, so the rear doors follow those bools either way.
-       if(Arkalar == se){
+       if(Arkalar){
         if(GUI.Button(new Rect(Screen.width/2*1.2f,Screen.height/2*1.2f,Screen.height/2*(0.4f),Screen.height/2*(0.4f)),sagarkat,pausestil)){
         sagarka =!sagarka;this.kapiac.Play();showControls =! showControls;
        }
@@ -837,13 +835,13 @@ public class CarManager : MonoBehaviour {
     // These lines run on every OnGUI call, whether or not a panel is open, so the scene objects
     // always follow the bools. A bool changed from the Inspector or from other code shows up the
     // same way. Each pair of ifs covers both true and false, so exactly one branch runs.
-    if(this.sinyal == se ){sinyalg.SetActive(true);}
+    if(this.sinyal){sinyalg.SetActive(true);}
         if(!this.sinyal  ){sinyalg.SetActive(false);}
-        if(far == se){farg.SetActive(true);}
+        if(far){farg.SetActive(true);}
         if(!far){farg.SetActive(false);}
-        if(kaput == se){kaputg.SetActive(false);kaputg2.SetActive(true);}
+        if(kaput){kaputg.SetActive(false);kaputg2.SetActive(true);}
         if(!kaput){kaputg.SetActive(true);kaputg2.SetActive(false);}
-        if(bagaj == se){
+        if(bagaj){
         float angle = 0.35f;
         Quaternion q20 = bagajg.transform.localRotation;
         // This writes the raw x component of the local rotation quaternion, not an angle in
@@ -858,18 +856,18 @@ public class CarManager : MonoBehaviour {
         // values they had before opening.
         bagajg.transform.localRotation = q21 = new Quaternion(angle, q21.y, q21.z, q21.w);
         }
-        if(sagon == se){sagong.SetActive(false);sagong2.SetActive(true);}
+        if(sagon){sagong.SetActive(false);sagong2.SetActive(true);}
         if(!sagon){sagong.SetActive(true);sagong2.SetActive(false);}
-        if(sagarka == se){sagarkag.SetActive(false);sagarkag2.SetActive(true);}
+        if(sagarka){sagarkag.SetActive(false);sagarkag2.SetActive(true);}
         if(!sagarka){sagarkag.SetActive(true);sagarkag2.SetActive(false);}
-        if(solon == se){solong.SetActive(false);solong2.SetActive(true);}
+        if(solon){solong.SetActive(false);solong2.SetActive(true);}
         if(!solon){solong.SetActive(true);solong2.SetActive(false);}
-        if(solarka == se){solarkag.SetActive(false);solarkag2.SetActive(true);}
+        if(solarka){solarkag.SetActive(false);solarkag2.SetActive(true);}
         if(!solarka){solarkag.SetActive(true);solarkag2.SetActive(false);}
         // Both steering states write sagb, solb, the buton and Direksiyon components on direkss,
         // and m_CarControl.direksiyons, so the two input modes are never enabled together. direkss
         // must carry both components, or GetComponent returns null and setting .enabled throws.
-        if(direka == se){sagb.SetActive(true);
+        if(direka){sagb.SetActive(true);
                          solb.SetActive(true);
                          (direkss.GetComponent(typeof(buton)) as buton).enabled = true;
                         m_CarControl.direksiyons = false;
