@@ -604,18 +604,14 @@ public class CarManager : MonoBehaviour {
              // transform.eulerAngles returns a world-space copy, so it is read, changed and
              // written back: x and y are kept and only z moves. The right side gets +15 and the
              // left side -15, mirroring the tilt across the car.
-             int angleh = 15;
                  Vector3 vect20 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = vect20 = new Vector3(vect20.x, vect20.y, angleh);  
-            int angleh2 = 15;
+                 sagonair.transform.eulerAngles = new Vector3(vect20.x, vect20.y, 15);  
                  Vector3 vect21 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = vect21 = new Vector3(vect21.x, vect21.y, angleh2);  
-            int angleh3 = -15;
+                 sagarkaair.transform.eulerAngles = new Vector3(vect21.x, vect21.y, 15);  
                  Vector3 vect22 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = vect22 = new Vector3(vect22.x, vect22.y, angleh3);  
-              int angleh4 = -15;
+                 solonair.transform.eulerAngles = new Vector3(vect22.x, vect22.y, -15);  
                  Vector3 vect24 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = vect24 = new Vector3(vect24.x, vect24.y, angleh4);
+                 solarkaair.transform.eulerAngles = new Vector3(vect24.x, vect24.y, -15);
               air.Play(); 
               showControls = true;showKamber = false;
          }
@@ -623,42 +619,34 @@ public class CarManager : MonoBehaviour {
          {
             // Setting z to 0 on all four objects resets camber, whichever of the other camber
             // buttons was used last.
-            int angle = 0;
                  Vector3 vect3 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = vect3 = new Vector3(vect3.x, vect3.y, angle);  
-            int angle2 = 0;
+                 sagonair.transform.eulerAngles = new Vector3(vect3.x, vect3.y, 0);  
                  Vector3 vect4 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = vect4 = new Vector3(vect4.x, vect4.y, angle2);  
-            int angle3 = 0;
+                 sagarkaair.transform.eulerAngles = new Vector3(vect4.x, vect4.y, 0);  
                  Vector3 vect5 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = vect5 = new Vector3(vect5.x, vect5.y, angle3);  
-              int angle4 = 0;
+                 solonair.transform.eulerAngles = new Vector3(vect5.x, vect5.y, 0);  
                  Vector3 vect6 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = vect6 = new Vector3(vect6.x, vect6.y, angle4);
+                 solarkaair.transform.eulerAngles = new Vector3(vect6.x, vect6.y, 0);
               air.Play(); 
               showControls = true;showKamber = false;
          }
          // Only the front pair changes here; the rear keeps whatever camber it had.
          if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*0.45f,Screen.height/2*0.5f,Screen.height/2*0.5f),konler,pausestil))
          {
-              int angleh = 15;
                  Vector3 vect2 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = vect2 = new Vector3(vect2.x, vect2.y, angleh);  
-             int angleh3 = -15;
+                 sagonair.transform.eulerAngles = new Vector3(vect2.x, vect2.y, 15);  
                  Vector3 vect4 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = vect4 = new Vector3(vect4.x, vect4.y, angleh3);  
+                 solonair.transform.eulerAngles = new Vector3(vect4.x, vect4.y, -15);  
               air.Play(); 
               showControls = true;showKamber = false;
          }
          // Only the rear pair changes here; the front keeps its camber.
          if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*1.05f,Screen.height/2*0.5f,Screen.height/2*0.5f),karkalar,pausestil))
          {
-               int angleh2 = 15;
                  Vector3 vect3 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = vect3 = new Vector3(vect3.x, vect3.y, angleh2);  
-               int angleh4 = -15;
+                 sagarkaair.transform.eulerAngles = new Vector3(vect3.x, vect3.y, 15);  
                  Vector3 vect5 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = vect5 = new Vector3(vect5.x, vect5.y, angleh4);
+                 solarkaair.transform.eulerAngles = new Vector3(vect5.x, vect5.y, -15);
                air.Play();
                showControls = true;showKamber = false;
          }
@@ -673,61 +661,49 @@ public class CarManager : MonoBehaviour {
          // 0.55 (set by the normal button) and 0.75, in the parent's local units.
          if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulkalk,pausestil))
         {
-              float value5 = 0.35f ;
              Vector3 tmp3 = sagonair.transform.localPosition;
-            tmp3.y = value5;
+            tmp3.y = 0.35f;
             sagonair.transform.localPosition = tmp3;
-             float value6 = 0.35f ;
              Vector3 tmp4 = sagarkaair.transform.localPosition;
-            tmp4.y = value6;
+            tmp4.y = 0.35f;
             sagarkaair.transform.localPosition = tmp4;
-            float value7 = 0.35f ;
              Vector3 tmp5 = solonair.transform.localPosition;
-            tmp5.y = value7;
+            tmp5.y = 0.35f;
             solonair.transform.localPosition = tmp5;
-             float value8 = 0.35f ;
              Vector3 tmp6 = solarkaair.transform.localPosition;
-            tmp6.y = value8;
+            tmp6.y = 0.35f;
             solarkaair.transform.localPosition = tmp6;
           air.Play();  showControls = true;showYay = false;
         }
           if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulbas,pausestil))
         {
-              float value9 = 0.75f ;
              Vector3 tmp7 = sagonair.transform.localPosition;
-            tmp7.y = value9;
+            tmp7.y = 0.75f;
             sagonair.transform.localPosition = tmp7;
-             float value10 = 0.75f ;
              Vector3 tmp8 = sagarkaair.transform.localPosition;
-            tmp8.y = value10;
+            tmp8.y = 0.75f;
             sagarkaair.transform.localPosition = tmp8;
-            float value11 = 0.75f ;
              Vector3 tmp9 = solonair.transform.localPosition;
-            tmp9.y = value11;
+            tmp9.y = 0.75f;
             solonair.transform.localPosition = tmp9;
-             float value12 = 0.75f ;
              Vector3 tmp10 = solarkaair.transform.localPosition;
-            tmp10.y = value12;
+            tmp10.y = 0.75f;
             solarkaair.transform.localPosition = tmp10;
           air.Play();  showControls = true;showYay = false;
         }
         if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1.4f,Screen.height/2*0.5f,Screen.height/2*0.5f),normal,pausestil))
         {
-              float value13 = 0.55f ;
              Vector3 tmp11 = sagonair.transform.localPosition;
-            tmp11.y = value13;
+            tmp11.y = 0.55f;
             sagonair.transform.localPosition = tmp11;
-             float value14 = 0.55f ;
              Vector3 tmp12 = sagarkaair.transform.localPosition;
-            tmp12.y = value14;
+            tmp12.y = 0.55f;
             sagarkaair.transform.localPosition = tmp12;
-            float value15 = 0.55f ;
              Vector3 tmp13 = solonair.transform.localPosition;
-            tmp13.y = value15;
+            tmp13.y = 0.55f;
             solonair.transform.localPosition = tmp13;
-             float value16 = 0.55f ;
              Vector3 tmp14 = solarkaair.transform.localPosition;
-            tmp14.y = value16;
+            tmp14.y = 0.55f;
             solarkaair.transform.localPosition = tmp14;
           air.Play();  showControls = true;showYay = false;
         }
@@ -735,49 +711,41 @@ public class CarManager : MonoBehaviour {
          // car can therefore sit unevenly, for example 0.35 at the front and 0.75 at the rear.
          if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onkalk,pausestil))
         {
-           float value17 = 0.35f ;
              Vector3 tmp15 = sagonair.transform.localPosition;
-            tmp15.y = value17;
+            tmp15.y = 0.35f;
             sagonair.transform.localPosition = tmp15;
-            float value19 = 0.35f ;
              Vector3 tmp19 = solonair.transform.localPosition;
-            tmp19.y = value19;
+            tmp19.y = 0.35f;
             solonair.transform.localPosition = tmp19;
           air.Play();  showControls = true;showYay = false; 
         }
          if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkakalk,pausestil))
         {
-             float value18 = 0.35f ;
              Vector3 tmp16 = sagarkaair.transform.localPosition;
-            tmp16.y = value18;
+            tmp16.y = 0.35f;
             sagarkaair.transform.localPosition = tmp16;
-            float value20 = 0.35f ;
              Vector3 tmp20 = solarkaair.transform.localPosition;
-            tmp20.y = value20;
+            tmp20.y = 0.35f;
             solarkaair.transform.localPosition = tmp20;
           air.Play();  showControls = true;showYay = false;
         }
           if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onbas,pausestil))
         {
-              float value21 = 0.75f ;
              Vector3 tmp21 = sagonair.transform.localPosition;
-            tmp21.y = value21;
+            tmp21.y = 0.75f;
             sagonair.transform.localPosition = tmp21;
-            float value23 = 0.75f ;
              Vector3 tmp23 = solonair.transform.localPosition;
-            tmp23.y = value23;
+            tmp23.y = 0.75f;
             solonair.transform.localPosition = tmp23;
           air.Play();  showControls = true;showYay = false;
         }
         if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkabas,pausestil))
         {
-             float value22 = 0.75f ;
              Vector3 tmp22 = sagarkaair.transform.localPosition;
-            tmp22.y = value22;
+            tmp22.y = 0.75f;
             sagarkaair.transform.localPosition = tmp22;
-            float value24 = 0.75f ;
              Vector3 tmp24 = solarkaair.transform.localPosition;
-            tmp24.y = value24;
+            tmp24.y = 0.75f;
             solarkaair.transform.localPosition = tmp24;
           air.Play();  showControls = true;showYay =false;
         }
@@ -842,19 +810,17 @@ public class CarManager : MonoBehaviour {
         if(kaput){kaputg.SetActive(false);kaputg2.SetActive(true);}
         if(!kaput){kaputg.SetActive(true);kaputg2.SetActive(false);}
         if(bagaj){
-        float angle = 0.35f;
         Quaternion q20 = bagajg.transform.localRotation;
         // This writes the raw x component of the local rotation quaternion, not an angle in
         // degrees, and keeps y, z and w. Starting from an identity rotation (0, 0, 0, 1), it gives
         // (0.35, 0, 0, 1).
-        bagajg.transform.localRotation = q20 = new Quaternion(angle, q20.y, q20.z, q20.w);
+        bagajg.transform.localRotation = new Quaternion(0.35f, q20.y, q20.z, q20.w);
           }
         if(!bagaj){
-        int angle = 0;
         Quaternion q21 = bagajg.transform.localRotation;
         // Putting x back to 0 restores the closed rotation only when y, z and w still hold the
         // values they had before opening.
-        bagajg.transform.localRotation = q21 = new Quaternion(angle, q21.y, q21.z, q21.w);
+        bagajg.transform.localRotation = new Quaternion(0, q21.y, q21.z, q21.w);
         }
         if(sagon){sagong.SetActive(false);sagong2.SetActive(true);}
         if(!sagon){sagong.SetActive(true);sagong2.SetActive(false);}
