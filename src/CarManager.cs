@@ -604,14 +604,14 @@ public class CarManager : MonoBehaviour {
              // transform.eulerAngles returns a world-space copy, so it is read, changed and
              // written back: x and y are kept and only z moves. The right side gets +15 and the
              // left side -15, mirroring the tilt across the car.
-                 Vector3 vect20 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = new Vector3(vect20.x, vect20.y, 15);  
-                 Vector3 vect21 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = new Vector3(vect21.x, vect21.y, 15);  
-                 Vector3 vect22 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = new Vector3(vect22.x, vect22.y, -15);  
-                 Vector3 vect24 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = new Vector3(vect24.x, vect24.y, -15);
+                 Vector3 sagonairAngles = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = new Vector3(sagonairAngles.x, sagonairAngles.y, 15);  
+                 Vector3 sagarkaairAngles = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = new Vector3(sagarkaairAngles.x, sagarkaairAngles.y, 15);  
+                 Vector3 solonairAngles = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = new Vector3(solonairAngles.x, solonairAngles.y, -15);  
+                 Vector3 solarkaairAngles = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = new Vector3(solarkaairAngles.x, solarkaairAngles.y, -15);
               air.Play(); 
               showControls = true;showKamber = false;
          }
@@ -619,34 +619,34 @@ public class CarManager : MonoBehaviour {
          {
             // Setting z to 0 on all four objects resets camber, whichever of the other camber
             // buttons was used last.
-                 Vector3 vect3 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = new Vector3(vect3.x, vect3.y, 0);  
-                 Vector3 vect4 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = new Vector3(vect4.x, vect4.y, 0);  
-                 Vector3 vect5 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = new Vector3(vect5.x, vect5.y, 0);  
-                 Vector3 vect6 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = new Vector3(vect6.x, vect6.y, 0);
+                 Vector3 sagonairAngles = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = new Vector3(sagonairAngles.x, sagonairAngles.y, 0);  
+                 Vector3 sagarkaairAngles = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = new Vector3(sagarkaairAngles.x, sagarkaairAngles.y, 0);  
+                 Vector3 solonairAngles = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = new Vector3(solonairAngles.x, solonairAngles.y, 0);  
+                 Vector3 solarkaairAngles = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = new Vector3(solarkaairAngles.x, solarkaairAngles.y, 0);
               air.Play(); 
               showControls = true;showKamber = false;
          }
          // Only the front pair changes here; the rear keeps whatever camber it had.
          if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*0.45f,Screen.height/2*0.5f,Screen.height/2*0.5f),konler,pausestil))
          {
-                 Vector3 vect2 = sagonair.transform.eulerAngles;
-                 sagonair.transform.eulerAngles = new Vector3(vect2.x, vect2.y, 15);  
-                 Vector3 vect4 = solonair.transform.eulerAngles;
-                 solonair.transform.eulerAngles = new Vector3(vect4.x, vect4.y, -15);  
+                 Vector3 sagonairAngles = sagonair.transform.eulerAngles;
+                 sagonair.transform.eulerAngles = new Vector3(sagonairAngles.x, sagonairAngles.y, 15);  
+                 Vector3 solonairAngles = solonair.transform.eulerAngles;
+                 solonair.transform.eulerAngles = new Vector3(solonairAngles.x, solonairAngles.y, -15);  
               air.Play(); 
               showControls = true;showKamber = false;
          }
          // Only the rear pair changes here; the front keeps its camber.
          if(GUI.Button(new Rect(Screen.width/2*0.85f,Screen.height/2*1.05f,Screen.height/2*0.5f,Screen.height/2*0.5f),karkalar,pausestil))
          {
-                 Vector3 vect3 = sagarkaair.transform.eulerAngles;
-                 sagarkaair.transform.eulerAngles = new Vector3(vect3.x, vect3.y, 15);  
-                 Vector3 vect5 = solarkaair.transform.eulerAngles;
-                 solarkaair.transform.eulerAngles = new Vector3(vect5.x, vect5.y, -15);
+                 Vector3 sagarkaairAngles = sagarkaair.transform.eulerAngles;
+                 sagarkaair.transform.eulerAngles = new Vector3(sagarkaairAngles.x, sagarkaairAngles.y, 15);  
+                 Vector3 solarkaairAngles = solarkaair.transform.eulerAngles;
+                 solarkaair.transform.eulerAngles = new Vector3(solarkaairAngles.x, solarkaairAngles.y, -15);
                air.Play();
                showControls = true;showKamber = false;
          }
@@ -661,92 +661,92 @@ public class CarManager : MonoBehaviour {
          // 0.55 (set by the normal button) and 0.75, in the parent's local units.
          if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulkalk,pausestil))
         {
-             Vector3 tmp3 = sagonair.transform.localPosition;
-            tmp3.y = 0.35f;
-            sagonair.transform.localPosition = tmp3;
-             Vector3 tmp4 = sagarkaair.transform.localPosition;
-            tmp4.y = 0.35f;
-            sagarkaair.transform.localPosition = tmp4;
-             Vector3 tmp5 = solonair.transform.localPosition;
-            tmp5.y = 0.35f;
-            solonair.transform.localPosition = tmp5;
-             Vector3 tmp6 = solarkaair.transform.localPosition;
-            tmp6.y = 0.35f;
-            solarkaair.transform.localPosition = tmp6;
+             Vector3 sagonairPosition = sagonair.transform.localPosition;
+            sagonairPosition.y = 0.35f;
+            sagonair.transform.localPosition = sagonairPosition;
+             Vector3 sagarkaairPosition = sagarkaair.transform.localPosition;
+            sagarkaairPosition.y = 0.35f;
+            sagarkaair.transform.localPosition = sagarkaairPosition;
+             Vector3 solonairPosition = solonair.transform.localPosition;
+            solonairPosition.y = 0.35f;
+            solonair.transform.localPosition = solonairPosition;
+             Vector3 solarkaairPosition = solarkaair.transform.localPosition;
+            solarkaairPosition.y = 0.35f;
+            solarkaair.transform.localPosition = solarkaairPosition;
           air.Play();  showControls = true;showYay = false;
         }
           if(GUI.Button(new Rect(Screen.width/2*1.3f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),fulbas,pausestil))
         {
-             Vector3 tmp7 = sagonair.transform.localPosition;
-            tmp7.y = 0.75f;
-            sagonair.transform.localPosition = tmp7;
-             Vector3 tmp8 = sagarkaair.transform.localPosition;
-            tmp8.y = 0.75f;
-            sagarkaair.transform.localPosition = tmp8;
-             Vector3 tmp9 = solonair.transform.localPosition;
-            tmp9.y = 0.75f;
-            solonair.transform.localPosition = tmp9;
-             Vector3 tmp10 = solarkaair.transform.localPosition;
-            tmp10.y = 0.75f;
-            solarkaair.transform.localPosition = tmp10;
+             Vector3 sagonairPosition = sagonair.transform.localPosition;
+            sagonairPosition.y = 0.75f;
+            sagonair.transform.localPosition = sagonairPosition;
+             Vector3 sagarkaairPosition = sagarkaair.transform.localPosition;
+            sagarkaairPosition.y = 0.75f;
+            sagarkaair.transform.localPosition = sagarkaairPosition;
+             Vector3 solonairPosition = solonair.transform.localPosition;
+            solonairPosition.y = 0.75f;
+            solonair.transform.localPosition = solonairPosition;
+             Vector3 solarkaairPosition = solarkaair.transform.localPosition;
+            solarkaairPosition.y = 0.75f;
+            solarkaair.transform.localPosition = solarkaairPosition;
           air.Play();  showControls = true;showYay = false;
         }
         if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1.4f,Screen.height/2*0.5f,Screen.height/2*0.5f),normal,pausestil))
         {
-             Vector3 tmp11 = sagonair.transform.localPosition;
-            tmp11.y = 0.55f;
-            sagonair.transform.localPosition = tmp11;
-             Vector3 tmp12 = sagarkaair.transform.localPosition;
-            tmp12.y = 0.55f;
-            sagarkaair.transform.localPosition = tmp12;
-             Vector3 tmp13 = solonair.transform.localPosition;
-            tmp13.y = 0.55f;
-            solonair.transform.localPosition = tmp13;
-             Vector3 tmp14 = solarkaair.transform.localPosition;
-            tmp14.y = 0.55f;
-            solarkaair.transform.localPosition = tmp14;
+             Vector3 sagonairPosition = sagonair.transform.localPosition;
+            sagonairPosition.y = 0.55f;
+            sagonair.transform.localPosition = sagonairPosition;
+             Vector3 sagarkaairPosition = sagarkaair.transform.localPosition;
+            sagarkaairPosition.y = 0.55f;
+            sagarkaair.transform.localPosition = sagarkaairPosition;
+             Vector3 solonairPosition = solonair.transform.localPosition;
+            solonairPosition.y = 0.55f;
+            solonair.transform.localPosition = solonairPosition;
+             Vector3 solarkaairPosition = solarkaair.transform.localPosition;
+            solarkaairPosition.y = 0.55f;
+            solarkaair.transform.localPosition = solarkaairPosition;
           air.Play();  showControls = true;showYay = false;
         }
          // Front-only buttons move sagonair and solonair, and the rear pair keeps its height. The
          // car can therefore sit unevenly, for example 0.35 at the front and 0.75 at the rear.
          if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onkalk,pausestil))
         {
-             Vector3 tmp15 = sagonair.transform.localPosition;
-            tmp15.y = 0.35f;
-            sagonair.transform.localPosition = tmp15;
-             Vector3 tmp19 = solonair.transform.localPosition;
-            tmp19.y = 0.35f;
-            solonair.transform.localPosition = tmp19;
+             Vector3 sagonairPosition = sagonair.transform.localPosition;
+            sagonairPosition.y = 0.35f;
+            sagonair.transform.localPosition = sagonairPosition;
+             Vector3 solonairPosition = solonair.transform.localPosition;
+            solonairPosition.y = 0.35f;
+            solonair.transform.localPosition = solonairPosition;
           air.Play();  showControls = true;showYay = false; 
         }
          if(GUI.Button(new Rect(Screen.width/2*1f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkakalk,pausestil))
         {
-             Vector3 tmp16 = sagarkaair.transform.localPosition;
-            tmp16.y = 0.35f;
-            sagarkaair.transform.localPosition = tmp16;
-             Vector3 tmp20 = solarkaair.transform.localPosition;
-            tmp20.y = 0.35f;
-            solarkaair.transform.localPosition = tmp20;
+             Vector3 sagarkaairPosition = sagarkaair.transform.localPosition;
+            sagarkaairPosition.y = 0.35f;
+            sagarkaair.transform.localPosition = sagarkaairPosition;
+             Vector3 solarkaairPosition = solarkaair.transform.localPosition;
+            solarkaairPosition.y = 0.35f;
+            solarkaair.transform.localPosition = solarkaairPosition;
           air.Play();  showControls = true;showYay = false;
         }
           if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*0.5f,Screen.height/2*0.5f,Screen.height/2*0.5f),onbas,pausestil))
         {
-             Vector3 tmp21 = sagonair.transform.localPosition;
-            tmp21.y = 0.75f;
-            sagonair.transform.localPosition = tmp21;
-             Vector3 tmp23 = solonair.transform.localPosition;
-            tmp23.y = 0.75f;
-            solonair.transform.localPosition = tmp23;
+             Vector3 sagonairPosition = sagonair.transform.localPosition;
+            sagonairPosition.y = 0.75f;
+            sagonair.transform.localPosition = sagonairPosition;
+             Vector3 solonairPosition = solonair.transform.localPosition;
+            solonairPosition.y = 0.75f;
+            solonair.transform.localPosition = solonairPosition;
           air.Play();  showControls = true;showYay = false;
         }
         if(GUI.Button(new Rect(Screen.width/2*0.7f,Screen.height/2*1f,Screen.height/2*0.5f,Screen.height/2*0.5f),arkabas,pausestil))
         {
-             Vector3 tmp22 = sagarkaair.transform.localPosition;
-            tmp22.y = 0.75f;
-            sagarkaair.transform.localPosition = tmp22;
-             Vector3 tmp24 = solarkaair.transform.localPosition;
-            tmp24.y = 0.75f;
-            solarkaair.transform.localPosition = tmp24;
+             Vector3 sagarkaairPosition = sagarkaair.transform.localPosition;
+            sagarkaairPosition.y = 0.75f;
+            sagarkaair.transform.localPosition = sagarkaairPosition;
+             Vector3 solarkaairPosition = solarkaair.transform.localPosition;
+            solarkaairPosition.y = 0.75f;
+            solarkaair.transform.localPosition = solarkaairPosition;
           air.Play();  showControls = true;showYay =false;
         }
         
@@ -810,17 +810,17 @@ public class CarManager : MonoBehaviour {
         if(kaput){kaputg.SetActive(false);kaputg2.SetActive(true);}
         if(!kaput){kaputg.SetActive(true);kaputg2.SetActive(false);}
         if(bagaj){
-        Quaternion q20 = bagajg.transform.localRotation;
+        Quaternion bagajgRotation = bagajg.transform.localRotation;
         // This writes the raw x component of the local rotation quaternion, not an angle in
         // degrees, and keeps y, z and w. Starting from an identity rotation (0, 0, 0, 1), it gives
         // (0.35, 0, 0, 1).
-        bagajg.transform.localRotation = new Quaternion(0.35f, q20.y, q20.z, q20.w);
+        bagajg.transform.localRotation = new Quaternion(0.35f, bagajgRotation.y, bagajgRotation.z, bagajgRotation.w);
           }
         if(!bagaj){
-        Quaternion q21 = bagajg.transform.localRotation;
+        Quaternion bagajgRotation = bagajg.transform.localRotation;
         // Putting x back to 0 restores the closed rotation only when y, z and w still hold the
         // values they had before opening.
-        bagajg.transform.localRotation = new Quaternion(0, q21.y, q21.z, q21.w);
+        bagajg.transform.localRotation = new Quaternion(0, bagajgRotation.y, bagajgRotation.z, bagajgRotation.w);
         }
         if(sagon){sagong.SetActive(false);sagong2.SetActive(true);}
         if(!sagon){sagong.SetActive(true);sagong2.SetActive(false);}
