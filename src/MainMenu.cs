@@ -145,7 +145,7 @@ yield return new WaitForSeconds (8);
     texturemen.SetActive(true);
     mainmenu=true;
 	
-		// spoilerspot is shown only while the spoiler panel is open; ApLoad13 turns it on, and the
+		// spoilerspot is shown only while the spoiler panel is open; OpenSpoiler turns it on, and the
 		// spoiler and wheel Back buttons turn it off.
 		spoilerspot.SetActive(false);
 }
@@ -650,7 +650,7 @@ void fadeIn(){
  /// parklevel and the parking Back button appear. Because mainmenu is cleared before the wait,
  /// nothing clickable is drawn while the camera changes.
  /// </summary>
- IEnumerator ApLoad()
+ IEnumerator OpenParking()
 {
 	    scrtx.SetActive(false);
     cam2.SetActive(false);
@@ -663,10 +663,10 @@ void fadeIn(){
 }
 
 /// <summary>
-/// This follows the same steps as ApLoad, but after the wait it opens the car1 panel instead of
-/// parklevel.
+/// This follows the same steps as OpenParking, but after the wait it opens the car1 panel instead
+/// of parklevel.
 /// </summary>
-IEnumerator ApLoad2()
+IEnumerator OpenFreeDriver()
 {
 	    scrtx.SetActive(false);
     cam2.SetActive(false);
@@ -681,15 +681,15 @@ IEnumerator ApLoad2()
 /// The 1.5 s wait lets the fade-out started by the caller run before the scene changes. LoadLevel
 /// by name needs "Drift" to be in the build's scene list.
 /// </summary>
-IEnumerator ApLoad3()
+IEnumerator LoadDrift()
 {
 yield return new WaitForSeconds (1.5f);
 	Application.LoadLevel("Drift");
 }
 /// <summary>
-/// The wait and the scene-list rule are the same as in ApLoad3, here for "raceonce".
+/// The wait and the scene-list rule are the same as in LoadDrift, here for "raceonce".
 /// </summary>
-IEnumerator ApLoadrace()
+IEnumerator LoadRace()
 {
 yield return new WaitForSeconds (1.5f);
 	Application.LoadLevel("raceonce");
@@ -697,7 +697,7 @@ yield return new WaitForSeconds (1.5f);
 /// <summary>
 /// Application.Quit has no effect while running in the editor.
 /// </summary>
-IEnumerator ApLoad4()
+IEnumerator QuitGame()
 {
 yield return new WaitForSeconds (1.5f);
 	Application.Quit();
@@ -706,7 +706,7 @@ yield return new WaitForSeconds (1.5f);
 /// <summary>
 /// This uses the same wait as the other loaders and reloads "Menu".
 /// </summary>
-IEnumerator ApLoad5()
+IEnumerator LoadMenu()
 {
 yield return new WaitForSeconds (1.5f);
     Application.LoadLevel("Menu");
@@ -715,17 +715,17 @@ yield return new WaitForSeconds (1.5f);
 /// <summary>
 /// This uses the same wait and loads "free1"; both the car1 and car2 panels call it.
 /// </summary>
-IEnumerator ApLoad6()
+IEnumerator LoadFree1()
 {
 yield return new WaitForSeconds (1.5f);
     Application.LoadLevel("free1");
 }
-IEnumerator ApLoad7()
+IEnumerator LoadFree2()
 {
 yield return new WaitForSeconds (1.5f);
     Application.LoadLevel("free2");
 }
-IEnumerator ApLoad8()
+IEnumerator LoadFree3()
 {
 yield return new WaitForSeconds (1.5f);
     Application.LoadLevel("free3");
@@ -734,21 +734,21 @@ yield return new WaitForSeconds (1.5f);
 /// This is a plain call, not a coroutine, so the colour panel replaces the garage panel within the
 /// same GUI pass.
 /// </summary>
-void ApLoad10()
+void OpenCarColor()
 {
    options=true;
    mainmenu=false;
    modifie=false; 
 }
-void ApLoad11()
+void OpenGarage()
 {
    modifie=true;
    mainmenu=false; 
 }
 /// <summary>
-/// This is a plain call like ApLoad10, so the window panel opens at once with no camera move.
+/// This is a plain call like OpenCarColor, so the window panel opens at once with no camera move.
 /// </summary>
-void ApLoad12()
+void OpenWindowColor()
 {
    window=true;
    modifie=false; 
@@ -758,7 +758,7 @@ void ApLoad12()
 /// This moves to the spoiler view on cam4, and the spoiler panel and stand appear after 1.3 s. The
 /// garage panel stays visible until the wait ends.
 /// </summary>
-IEnumerator ApLoad13()
+IEnumerator OpenSpoiler()
 {
     scrtx.SetActive(false);
     cam2.SetActive(false);
@@ -774,7 +774,7 @@ yield return new WaitForSeconds (1.3f);
 /// This moves to the wheel view on cam5, and the wheel panel appears after 1.0 s. It also clears
 /// spoilera and switches off cam4, so the spoiler panel closes if it was open.
 /// </summary>
-IEnumerator ApLoad14()
+IEnumerator OpenWheels()
 {
     scrtx.SetActive(false);
     cam2.SetActive(false);
@@ -808,7 +808,7 @@ void OnGUI () {
 		if (GUI.Button (new Rect (Screen.width/2 *0.8f,Screen.height/2 *0.2f,Screen.width/2 *1,Screen.height/2 *1),car2t,Buttons)) {
 			click.Play();
 	fadeOut();
-		StartCoroutine(ApLoad8());
+		StartCoroutine(LoadFree3());
 	}
 			if (GUI.Button (new Rect (Screen.width/2 *0.9f, Screen.height/2 *1.35f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
 click.Play();
@@ -828,19 +828,19 @@ mainmenu=false;
 			// camera, so their panels appear after 1.0 s and 1.3 s respectively.
 			if (GUI.Button (new Rect (Screen.width / 2 * 0.2f, Screen.height / 2 * 0.7f, Screen.width / 2 * 0.6f, Screen.height / 2 * 0.2f), "Window Color", Buttonz)) {
 				click.Play();
-				ApLoad12();
+				OpenWindowColor();
 			}
 		if (GUI.Button (new Rect (Screen.width / 2 * 0.1f, Screen.height / 2 * 0.95f, Screen.width / 2 * 0.6f, Screen.height / 2 * 0.2f), "Car Color", Buttonz)) {
 			click.Play();
-			ApLoad10();
+			OpenCarColor();
 		}
 				if (GUI.Button (new Rect (Screen.width / 2 * 0.02f, Screen.height / 2 * 1.2f, Screen.width / 2 * 0.6f, Screen.height / 2 * 0.2f), "Wheels", Buttonz)) {
 					click.Play();
-					StartCoroutine(ApLoad14());
+					StartCoroutine(OpenWheels());
 				}
 							if (GUI.Button (new Rect (Screen.width / 2 * -0.04f, Screen.height / 2 * 1.45f, Screen.width / 2 * 0.6f, Screen.height / 2 * 0.2f), "Spoiler", Buttonz)) {
 								click.Play();
-								StartCoroutine(ApLoad13());
+								StartCoroutine(OpenSpoiler());
 							}
 			// This Back button restores the menu camera and menu objects and hides parklevel.
 			if (GUI.Button (new Rect (Screen.width/2 *0.3f, Screen.height/2 *1.7f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
@@ -1763,12 +1763,12 @@ if(car1)
 if (GUI.Button (new Rect(Screen.width/2 *0.22f,Screen.height/2 *0.2f,Screen.width/2 *1,Screen.height/2 *1),policetx,Buttons)) {
 		click.Play();
 	fadeOut();
-	StartCoroutine(ApLoad6());
+	StartCoroutine(LoadFree1());
 	}
 		if (GUI.Button (new Rect(Screen.width/2 *0.8f,Screen.height/2 *0.2f,Screen.width/2 *1,Screen.height/2 *1),racetx,Buttons)) {
 			click.Play();
 	fadeOut();
-	StartCoroutine(ApLoad7());
+	StartCoroutine(LoadFree2());
 	}
 			if (GUI.Button (new Rect(Screen.width/2 *0.9f, Screen.height/2 *1.35f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
 				click.Play();
@@ -1786,12 +1786,12 @@ if(car2)
 if (GUI.Button (new Rect(Screen.width/2 *0.22f,Screen.height/2 *0.2f,Screen.width/2 *1,Screen.height/2 *1),policetx,Buttons)) {
 		click.Play();
 	fadeOut();
-	StartCoroutine(ApLoad6());
+	StartCoroutine(LoadFree1());
 	}
 		if (GUI.Button (new Rect(Screen.width/2 *0.8f,Screen.height/2 *0.2f,Screen.width/2 *1,Screen.height/2 *1),racetx,Buttons)) {
 			click.Play();
 	fadeOut();
-	StartCoroutine(ApLoad7());
+	StartCoroutine(LoadFree2());
 	}
 			if (GUI.Button (new Rect(Screen.width/2 *0.9f, Screen.height/2 *1.35f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
 				click.Play();
@@ -1804,8 +1804,8 @@ if (GUI.Button (new Rect(Screen.width/2 *0.22f,Screen.height/2 *0.2f,Screen.widt
   }
 }
 
-  // The && short-circuits, so this Back button is neither drawn nor hit-tested unless ApLoad has
-  // set backbt.
+  // The && short-circuits, so this Back button is neither drawn nor hit-tested unless OpenParking
+  // has set backbt.
   if (backbt && 
 	  GUI.Button (new Rect(Screen.width/2 *0.9f, Screen.height/2 *1.35f, Screen.width/2 *0.25f, Screen.height/2 *0.15f),"Back",Buttonbac)) {
 	  click.Play();
@@ -1831,31 +1831,31 @@ if(mainmenu)
 		// 1920 wide, -0.24 gives x = -230.4 with a width of 576, so the right edge sits at 345.6.
 		if (GUI.Button (new Rect(Screen.width/2 *0.1f, Screen.height/2 *0.55f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Parking", Buttonz)) {
 			click.Play();
-	StartCoroutine(ApLoad());
+	StartCoroutine(OpenParking());
 	}
 			if (GUI.Button (new Rect(Screen.width/2 *0.02f, Screen.height/2 *0.80f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Free Driver", Buttonz)) {
 				click.Play();
-	StartCoroutine(ApLoad2());
+	StartCoroutine(OpenFreeDriver());
 	}
 				// mainmenu stays true during the 1.5 s wait, so the menu is still clickable. Each
 				// further click calls fadeOut again and starts another load coroutine.
 				if (GUI.Button (new Rect(Screen.width/2 *-0.04f, Screen.height/2 *1.05f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Racing", Buttonz)) {
 					fadeOut();
-	StartCoroutine(ApLoadrace());
+	StartCoroutine(LoadRace());
 	click.Play();
 	}
 					if (GUI.Button (new Rect(Screen.width/2 *-0.12f, Screen.height/2 *1.3f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Modified", Buttonz)) {
 						click.Play();
-	ApLoad11();
+	OpenGarage();
 	}
 						if (GUI.Button (new Rect(Screen.width/2 *-0.18f, Screen.height/2 *1.55f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Drift", Buttonz)) {
 							fadeOut();
-	StartCoroutine(ApLoad3());
+	StartCoroutine(LoadDrift());
 	click.Play();
 	}
 						if (GUI.Button (new Rect(Screen.width/2 *-0.24f, Screen.height/2 *1.80f, Screen.width/2 *0.6f, Screen.height/2 *0.2f), "Exit", Buttonz)) {
 							fadeOut();
-	StartCoroutine(ApLoad4());
+	StartCoroutine(QuitGame());
 	click.Play();
 	}
 }
